@@ -14,8 +14,7 @@ public class PlaySound : MonoBehaviour
 
     public virtual void PlayCompleteSound(object delay)
     {
-        AudioSource audioSource = (AudioSource)GetComponent(typeof(AudioSource));
-        AudioSource source = audioSource;
+        AudioSource source = (AudioSource)GetComponent(typeof(AudioSource));
         object delayValue = delay;
         // Any non-string delay is turned into text so one parse handles both.
         if (!(delay is string))
